@@ -1,0 +1,12 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class triggerscream : MonoBehaviour
+{
+	public triggerscream () {}
+	public void  OnTriggerEnter ( Collider Player  )  {
+		// Runs for every collider that enters the trigger, and each entry restarts the sound.
+		audio.Play();
+	}
+}
