@@ -4,7 +4,6 @@ using UnityEngine;
 [Serializable]
 public class Cursor : MonoBehaviour
 {
-	public Cursor () {}
 	public void Start () {
 		// Hidden once at start; nothing in this script shows the pointer again.
 		Screen.showCursor = false;

@@ -4,7 +4,6 @@ using UnityEngine;
 [Serializable]
 public class triggerscream : MonoBehaviour
 {
-	public triggerscream () {}
 	public void  OnTriggerEnter ( Collider Player  )  {
 		// Runs for every collider that enters the trigger, and each entry restarts the sound.
 		audio.Play();
